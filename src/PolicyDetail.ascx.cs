@@ -276,6 +276,7 @@ public class View_Page_ServicePlan_UserControl_PolicyDetail : System.Web.UI.User
     protected void SaveBtn_Click(object sender, EventArgs e)
     {
         // The hosting page subscribes to this event and reads FormPolicy to get the saved values.
-        PolicyAdded(sender, e);
+        if (CheckInvalidConfirm())
+            PolicyAdded(sender, e);
     }
 }

@@ -23,7 +23,7 @@ namespace Telerik.Web.UI
     {
     }
 
-    public class RadAjaxLoadingPanel : Panel
+    public class RadAjaxLoadingPanel : Control
     {
     }
 
@@ -61,7 +61,7 @@ namespace Telerik.Web.UI
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            if (ToggleType != ButtonToggleType.None && Enabled)
+            if (ToggleType != ButtonToggleType.None)
                 Page.RegisterRequiresPostBack(this);
         }
 
@@ -85,7 +85,7 @@ namespace Telerik.Web.UI
             {
                 writer.AddAttribute(HtmlTextWriterAttribute.For, ClientID);
                 writer.RenderBeginTag(HtmlTextWriterTag.Label);
-                writer.WriteEncodedText(Text ?? "");
+                writer.WriteEncodedText(Text);
                 writer.RenderEndTag();
             }
         }
@@ -97,7 +97,7 @@ namespace Telerik.Web.UI
                 Page.RegisterRequiresRaiseEvent(this);
                 return false;
             }
-            bool posted = Enabled && postCollection[PostName] == UniqueID;
+            bool posted = postCollection[PostName] == UniqueID;
             if (!Enabled || posted == Checked)
                 return false;
             Checked = posted;
