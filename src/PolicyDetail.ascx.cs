@@ -198,8 +198,10 @@ public class View_Page_ServicePlan_UserControl_PolicyDetail : System.Web.UI.User
     }
     protected void Page_Load(object sender, EventArgs e)
     {
-        // The combos are rebound on every load, postbacks included, so each request starts from
-        // the full option lists.
+        // The combos are bound on the first load only: a postback keeps their lists in view state
+        // and their selections from the posted form.
+        if (IsPostBack)
+            return;
         ComboPermission.DataSource = LegatoVDI_Web.Model.PolicyString.AuthPolicy;
         ComboPermission.DataBind();
         ComboResolution.DataSource = LegatoVDI_Web.Model.PolicyString.ResolutionPolicy;
